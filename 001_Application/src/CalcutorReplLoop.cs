@@ -4,7 +4,7 @@ namespace Application
     /// All four services come from the constructor and can be swapped through the properties
     /// between iterations.
     /// </summary>
-    public class CalcutorReplLoop:CalculatorLibrary.ICalcutorReplLoop
+    public class CalcutorReplLoop:CalculatorLibrary.ICalculatorReplLoop
     {
         private CalculatorLibrary.ICalculator calculator;
         private CommandParserLibrary.IInputParserService parsingService;

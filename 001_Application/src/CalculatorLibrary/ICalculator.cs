@@ -1,0 +1,9 @@
+using CommonTypesLibrary;
+
+namespace CalculatorLibrary
+{
+    public interface ICalculator
+    {
+        double Execute(CommandTypes command, Arguments args);
+    }
+}

@@ -1,0 +1,7 @@
+namespace CalculatorLibrary
+{
+    public interface ICalculatorReplLoop
+    {
+        void Run();
+    }
+}

@@ -1,0 +1,10 @@
+namespace CommonTypesLibrary
+{
+    public enum CommandTypes
+    {
+        Add,
+        Subtract,
+        Multiply,
+        Divide
+    }
+}

@@ -1,0 +1,9 @@
+using CommonTypesLibrary;
+
+namespace InputOutputLibrary {
+
+    public interface IInputService {
+        string ReadCommand();
+        Arguments ReadArguments();
+    }
+}

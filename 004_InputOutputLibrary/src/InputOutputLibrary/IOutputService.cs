@@ -1,0 +1,6 @@
+namespace InputOutputLibrary {
+
+    public interface IOutputService {
+        void WriteMessage(string message);
+    }
+}
