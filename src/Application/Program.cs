@@ -24,7 +24,7 @@ namespace Application
             container.RegisterType<ICalculator, Calculator>();
             // The output services are registered only under names: the first argument names the
             // one the loop gets, the console one when there is none.
-            container.RegisterType<ICalculatorReplLoop, CalcutorReplLoop>(new InjectionConstructor(
+            container.RegisterType<ICalculatorReplLoop, CalculatorReplLoop>(new InjectionConstructor(
                 typeof(ICalculator), typeof(IInputParserService), typeof(IInputService),
                 new ResolvedParameter<IOutputService>(args.Length > 0 ? args[0] : "OutputService1")));
             try

@@ -4,13 +4,13 @@ namespace Application
     /// All four services come from the constructor and can be swapped through the properties
     /// between iterations.
     /// </summary>
-    public class CalcutorReplLoop:CalculatorLibrary.ICalculatorReplLoop
+    public class CalculatorReplLoop:CalculatorLibrary.ICalculatorReplLoop
     {
         private CalculatorLibrary.ICalculator calculator;
         private CommandParserLibrary.IInputParserService parsingService;
         private InputOutputLibrary.IInputService inputService;
         private InputOutputLibrary.IOutputService outputService;
-        public CalcutorReplLoop(CalculatorLibrary.ICalculator calculator,
+        public CalculatorReplLoop(CalculatorLibrary.ICalculator calculator,
             CommandParserLibrary.IInputParserService parserService,
             InputOutputLibrary.IInputService inputService,
             InputOutputLibrary.IOutputService outputService)
