@@ -58,9 +58,9 @@ namespace Application
                 {
                     // The command is parsed before its arguments are read, so an unparsable
                     // command jumps to the catch and the argument read is skipped.
-                    CommonTypesLibrary.CommandTypes commandResault = parsingService.ParseCommand(line);
+                    CommonTypesLibrary.CommandTypes commandResult = parsingService.ParseCommand(line);
                     CommonTypesLibrary.Arguments args = inputService.ReadArguments();
-                    this.outputService.WriteMessage(calculator.Execute(commandResault, args).ToString());
+                    this.outputService.WriteMessage(calculator.Execute(commandResult, args).ToString());
                 }
                 catch
                 {
