@@ -44,11 +44,6 @@ namespace Application
 
         public void Run()
         {
-            // read command
-            // read arg
-            // вызов метода  Execute(cmd, args)
-            // write результат
-
             while (true)
             {
                 // Runs forever; there is no exit command, so the loop stops only when a read
